@@ -43,8 +43,11 @@ namespace Tests {
 				.Where (m => m.GetCustomAttribute<RegisterAttribute> () != null).ToList ();
 
 			Assert.Equal (38, members.Count);
-			foreach (var member in members)
-				Assert.Same (Handler (member), Handler (member));
+			foreach (var member in members) {
+				var handler = Handler (member);
+				Assert.NotNull (handler);
+				Assert.Same (handler, Handler (member));
+			}
 		}
 
 		[Fact]

@@ -7,8 +7,8 @@ internal class ConstraintHelperInvoker : ConstraintHelper {
 	/// Wraps an existing Java handle; the ownership flag decides whether the handle is kept or
 	/// released.
 	/// </summary>
-	public ConstraintHelperInvoker (nint b, global::Android.Runtime.JniHandleOwnership l)
-		: base (b, l)
+	public ConstraintHelperInvoker (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer)
+		: base (javaReference, transfer)
 	{
 			}
 

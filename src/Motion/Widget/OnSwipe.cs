@@ -1005,21 +1005,18 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			return cb_setTouchAnchorId_I;
 		}
 
-		/// <summary>
-		/// The parameter is named side here, but it is forwarded as the touch anchor ID value.
-		/// </summary>
-		static IntPtr n_SetTouchAnchorId_I (IntPtr jnienv, IntPtr native__this, int side)
+		static IntPtr n_SetTouchAnchorId_I (IntPtr jnienv, IntPtr native__this, int touchAnchorId)
 		{
 			var __this = global::Java.Lang.Object.GetObject<AndroidX.ConstraintLayout.Motion.Widget.OnSwipe> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.ToLocalJniHandle (__this.SetTouchAnchorId (side));
+			return JNIEnv.ToLocalJniHandle (__this.SetTouchAnchorId (touchAnchorId));
 		}
 
 		[Register ("setTouchAnchorId", "(I)Landroidx/constraintlayout/motion/widget/OnSwipe;", "GetSetTouchAnchorId_IHandler")]
-		public virtual unsafe global::AndroidX.ConstraintLayout.Motion.Widget.OnSwipe SetTouchAnchorId (int side)
+		public virtual unsafe global::AndroidX.ConstraintLayout.Motion.Widget.OnSwipe SetTouchAnchorId (int touchAnchorId)
 		{
 			const string __id = "setTouchAnchorId.(I)Landroidx/constraintlayout/motion/widget/OnSwipe;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (side);
+			__args [0] = new JniArgumentValue (touchAnchorId);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<AndroidX.ConstraintLayout.Motion.Widget.OnSwipe> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
@@ -1054,21 +1051,18 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			return cb_setTouchRegionId_I;
 		}
 
-		/// <summary>
-		/// The parameter is named side, but it is forwarded as the touch region ID.
-		/// </summary>
-		static IntPtr n_SetTouchRegionId_I (IntPtr jnienv, IntPtr native__this, int side)
+		static IntPtr n_SetTouchRegionId_I (IntPtr jnienv, IntPtr native__this, int touchRegionId)
 		{
 			var __this = global::Java.Lang.Object.GetObject<AndroidX.ConstraintLayout.Motion.Widget.OnSwipe> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.ToLocalJniHandle (__this.SetTouchRegionId (side));
+			return JNIEnv.ToLocalJniHandle (__this.SetTouchRegionId (touchRegionId));
 		}
 
 		[Register ("setTouchRegionId", "(I)Landroidx/constraintlayout/motion/widget/OnSwipe;", "GetSetTouchRegionId_IHandler")]
-		public virtual unsafe global::AndroidX.ConstraintLayout.Motion.Widget.OnSwipe SetTouchRegionId (int side)
+		public virtual unsafe global::AndroidX.ConstraintLayout.Motion.Widget.OnSwipe SetTouchRegionId (int touchRegionId)
 		{
 			const string __id = "setTouchRegionId.(I)Landroidx/constraintlayout/motion/widget/OnSwipe;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (side);
+			__args [0] = new JniArgumentValue (touchRegionId);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<AndroidX.ConstraintLayout.Motion.Widget.OnSwipe> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}

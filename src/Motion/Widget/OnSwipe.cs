@@ -168,8 +168,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 				// The call is virtual, so a Java subclass's override of getAutoCompleteMode is
 				// honoured. For a managed subclass, that path comes back into
 				// n_GetAutoCompleteMode.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 
 			[Register ("setAutoCompleteMode", "(I)V", "GetSetAutoCompleteMode_IHandler")]
@@ -206,8 +205,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getDragDirection", "()I", "GetGetDragDirectionHandler")]
 			get {
 				const string __id = "getDragDirection.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -233,8 +231,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getDragScale", "()F", "GetGetDragScaleHandler")]
 			get {
 				const string __id = "getDragScale.()F";
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -259,8 +256,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getDragThreshold", "()F", "GetGetDragThresholdHandler")]
 			get {
 				const string __id = "getDragThreshold.()F";
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -281,8 +277,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getLimitBoundsTo", "()I", "GetGetLimitBoundsToHandler")]
 			get {
 				const string __id = "getLimitBoundsTo.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -307,8 +302,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getMaxAcceleration", "()F", "GetGetMaxAccelerationHandler")]
 			get {
 				const string __id = "getMaxAcceleration.()F";
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -333,8 +327,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getMaxVelocity", "()F", "GetGetMaxVelocityHandler")]
 			get {
 				const string __id = "getMaxVelocity.()F";
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -358,8 +351,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getMoveWhenScrollAtTop", "()Z", "GetGetMoveWhenScrollAtTopHandler")]
 			get {
 				const string __id = "getMoveWhenScrollAtTop.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -384,8 +376,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getNestedScrollFlags", "()I", "GetGetNestedScrollFlagsHandler")]
 			get {
 				const string __id = "getNestedScrollFlags.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -406,8 +397,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getOnTouchUp", "()I", "GetGetOnTouchUpHandler")]
 			get {
 				const string __id = "getOnTouchUp.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -432,8 +422,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getRotationCenterId", "()I", "GetGetRotationCenterIdHandler")]
 			get {
 				const string __id = "getRotationCenterId.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -454,8 +443,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getSpringBoundary", "()I", "GetGetSpringBoundaryHandler")]
 			get {
 				const string __id = "getSpringBoundary.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -476,8 +464,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getSpringDamping", "()F", "GetGetSpringDampingHandler")]
 			get {
 				const string __id = "getSpringDamping.()F";
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -498,8 +485,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getSpringMass", "()F", "GetGetSpringMassHandler")]
 			get {
 				const string __id = "getSpringMass.()F";
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -520,8 +506,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getSpringStiffness", "()F", "GetGetSpringStiffnessHandler")]
 			get {
 				const string __id = "getSpringStiffness.()F";
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -542,8 +527,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getSpringStopThreshold", "()F", "GetGetSpringStopThresholdHandler")]
 			get {
 				const string __id = "getSpringStopThreshold.()F";
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -564,8 +548,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getTouchAnchorId", "()I", "GetGetTouchAnchorIdHandler")]
 			get {
 				const string __id = "getTouchAnchorId.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -586,8 +569,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getTouchAnchorSide", "()I", "GetGetTouchAnchorSideHandler")]
 			get {
 				const string __id = "getTouchAnchorSide.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -608,8 +590,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 			[Register ("getTouchRegionId", "()I", "GetGetTouchRegionIdHandler")]
 			get {
 				const string __id = "getTouchRegionId.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 

@@ -49,7 +49,6 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 		static Delegate? cb_setTouchAnchorId_I;
 		static Delegate? cb_setTouchAnchorSide_I;
 		static Delegate? cb_setTouchRegionId_I;
-#pragma warning restore 0169
 
 		/// <summary>
 		/// This is the JNI class handle for the Java type OnSwipe, taken from _members. It hides
